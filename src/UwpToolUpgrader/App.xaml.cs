@@ -49,9 +49,6 @@ namespace UwpToolUpgrader
             // Localization language
             Culture.ViewMode = _commandLine.LocalizationViewMode;
             Culture.LocalizationNotFoundMode = _commandLine.KeyNotFoundMode;
-            // This overwrites the mode read from the command line on the line above, so the
-            // Default mode is always the one in effect.
-            Culture.LocalizationNotFoundMode = LocalizationNotFoundMode.Default;
             Culture.ChangeLanguage(_commandLine.CultureLocalization);
 
             // The connection times out after 4 minutes.

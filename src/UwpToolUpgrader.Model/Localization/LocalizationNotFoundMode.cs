@@ -1,0 +1,8 @@
+namespace UwpToolUpgrader.Localization
+{
+    public enum LocalizationNotFoundMode
+    {
+        Default,
+        Empty
+    }
+}

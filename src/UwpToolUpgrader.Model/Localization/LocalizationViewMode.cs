@@ -1,0 +1,8 @@
+namespace UwpToolUpgrader.Localization
+{
+    public enum LocalizationViewMode
+    {
+        Default,
+        Key
+    }
+}

@@ -1,0 +1,6 @@
+namespace UwpToolUpgrader.Model.RemoteClients
+{
+    public interface IRemoteClient
+    {
+    }
+}

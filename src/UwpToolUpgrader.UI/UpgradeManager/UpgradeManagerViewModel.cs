@@ -1,0 +1,6 @@
+namespace UwpToolUpgrader.UI.UpgradeManager
+{
+    public class UpgradeManagerViewModel
+    {
+    }
+}
